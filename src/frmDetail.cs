@@ -1670,7 +1670,7 @@ namespace DTI3Viewer
 
             // The thumb is drawn into an off-screen bitmap and copied in one DrawImage, so the
             // track and thumb appear together rather than as a clear followed by a fill.
-            using (Bitmap temp = new Bitmap(this.pnlScroll.Width, this.pnlScroll.Height, PixelFormat.Format16bppRgb565))
+            using (Bitmap temp = new Bitmap(this.pnlScroll.Width, this.pnlScroll.Height, PixelFormat.Format32bppRgb))
             {
                 using (Graphics tempg = Graphics.FromImage(temp))
                 {

@@ -489,7 +489,7 @@ namespace DTI3Viewer {
 				// the thumb starts at 120 * 340 / 600 = 68.
 				int scrollBarStartPoint = Math.Abs(pnlMain.Controls[0].Top) * pnlScrollMain.Height / this.SCROLL_DTI_HEIGHT;
 
-				using (Bitmap bmp = new Bitmap(pnlScrollMain.Width, pnlScrollMain.Height, PixelFormat.Format16bppRgb565)) {
+				using (Bitmap bmp = new Bitmap(pnlScrollMain.Width, pnlScrollMain.Height, PixelFormat.Format32bppRgb)) {
 					using (Graphics g1 = Graphics.FromImage(bmp)) {
 						using (Brush brushScrollBar = new SolidBrush(Color.FromArgb(78, 135, 211))) {
 							g1.Clear(Color.FromArgb(150, 200, 255));

@@ -540,7 +540,7 @@ namespace DTI3Viewer
 
             SHEET_BITMAP_WORK = new Bitmap(SHEET_BITMAP.Width * DISPLAY_RATIO / 100,
                 SHEET_BITMAP.Height * DISPLAY_RATIO / 100,
-                System.Drawing.Imaging.PixelFormat.Format16bppRgb565);
+                System.Drawing.Imaging.PixelFormat.Format32bppRgb);
 
             using (Graphics graphics = Graphics.FromImage(SHEET_BITMAP_WORK))
             {

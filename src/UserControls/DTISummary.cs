@@ -88,7 +88,7 @@ namespace DTI3Viewer.UserControls
     {
       // Drawn off-screen and blitted in one step; together with the suppressed background paint
       // this keeps the tile from flickering.
-      using (Bitmap totalBuffer = new Bitmap(this.Width, this.Height, System.Drawing.Imaging.PixelFormat.Format16bppRgb565))
+      using (Bitmap totalBuffer = new Bitmap(this.Width, this.Height, System.Drawing.Imaging.PixelFormat.Format32bppRgb))
       {
         Int32 canvasX = totalBuffer.Width - 1;
         Int32 canvasY = totalBuffer.Height - 1;
