@@ -833,16 +833,16 @@ namespace DTI3Viewer
                 foreach (SpecifiedPaymentMeansType meansType in meanses)
                 {
                     // 34.1 현금
-                    if (meansType.TypeCode.Equals("01"))
+                    if (meansType.TypeCode.Equals("10"))
                         DrawText(graphics, meansType.PaidAmount.ToString("n0"), 148, 563, 276, 599, DTI3Utility.TextAlign.Right, false);
                     // 34.2 수표
-                    else if (meansType.TypeCode.Equals("02"))
+                    else if (meansType.TypeCode.Equals("20"))
                         DrawText(graphics, meansType.PaidAmount.ToString("n0"), 276, 563, 444, 599, DTI3Utility.TextAlign.Right, false);
                     // 34.3 어음
-                    else if (meansType.TypeCode.Equals("03"))
+                    else if (meansType.TypeCode.Equals("30"))
                         DrawText(graphics, meansType.PaidAmount.ToString("n0"), 444, 563, 591, 599, DTI3Utility.TextAlign.Right, false);
                     // 34.4 외상미수금
-                    else if (meansType.TypeCode.Equals("04"))
+                    else if (meansType.TypeCode.Equals("40"))
                         DrawText(graphics, meansType.PaidAmount.ToString("n0"), 591, 563, 740, 599, DTI3Utility.TextAlign.Right, false);
                 }
 
