@@ -85,7 +85,7 @@ namespace DTI3Viewer.Library
             if (source.Length == 13)
             {
                 // A 13-digit value is split 6-7 with one hyphen after the sixth digit.
-                return source.Insert(7, "-");
+                return source.Insert(6, "-");
             }
 
             // Any other length is returned trimmed but without separators.
