@@ -69,8 +69,6 @@ namespace DTI3Viewer.Tests
     [Fact]
     public void FieldsAbsentFromTheFileHideTheirRowsAndTheSheetIsTheWayBack()
     {
-      Harness.FillData("03-export-amendment.dti");
-
       Harness.InDialog<frmDetail>(() =>
       {
         frmSheet sheet = new frmSheet();

@@ -41,7 +41,7 @@ namespace DTI3Viewer.Tests
     {
       if (Directory.Exists(DataDir)) Directory.Delete(DataDir, true);
       Directory.CreateDirectory(DataDir);
-      foreach (String name in examples) File.Copy(Path.Combine(ExamplesDir, name), Path.Combine(DataDir, name));
+      foreach (String name in examples) File.Copy(Example(name), Path.Combine(DataDir, name));
     }
 
     public static String Example(String name)
