@@ -1529,6 +1529,7 @@ namespace DTI3Viewer
         private void frmDetail_Load(object sender, System.EventArgs e)
         {
             this.InitDetailEnvironment();
+            this.pnlMain_Resize(this.pnlMain, EventArgs.Empty);
 
 			Cursor.Current = Cursors.Default;
         }

@@ -266,6 +266,7 @@ namespace DTI3Viewer {
 		private void frmList_Load(object sender, EventArgs e) {
             this.InitFormEnvironment();
 			this.LoadItems();
+			this.pnlMain_Resize(this.pnlMain, EventArgs.Empty);
 
             if (this.LoadingForm != null) {
                 // The splash screen stays up for one more second after the list loads, and this

@@ -120,6 +120,14 @@ namespace DTI3Viewer.Tests
 
         Harness.Call(row, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 10, 30, 0));
         Assert.True(Harness.Get<Timer>(detail, "tmrScroll").Enabled);
+
+        // A drag far up stops with the content's bottom, the item grid's block, on the bottom edge.
+        Panel viewport = Harness.Get<Panel>(detail, "pnlMain");
+        Panel items = Harness.Get<Panel>(detail, "pnlBlock6");
+        Harness.Call(row, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 3000, 0));
+        Harness.Call(row, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 10, 0, 0));
+        Assert.Equal(viewport.Height, content.Bottom);
+        Assert.InRange(content.Top + items.Top, 0, viewport.Height - items.Height);
       });
     }
   }

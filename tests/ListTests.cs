@@ -108,6 +108,11 @@ namespace DTI3Viewer.Tests
         DTISummary[] rows = Rows(list);
         Int32 rowHeight = rows[0].Height;
 
+        // Before any drag the indicator is hidden; its thumb is the visible share of the rows.
+        Assert.False(indicator.Visible);
+        Assert.Equal(pnlMain.Height * indicator.Height / (12 * rowHeight), Harness.Get<Int32>(list, "SCROLL_BAR_HEIGHT"));
+        Assert.InRange(Harness.Get<Int32>(list, "SCROLL_BAR_HEIGHT"), 1, indicator.Height - 1);
+
         Harness.Call(rows[1], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 30, 0));
         Harness.Call(rows[1], "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 10, 10, 0));
         Assert.Equal(-40, rows[0].Top);
