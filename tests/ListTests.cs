@@ -109,9 +109,10 @@ namespace DTI3Viewer.Tests
         Int32 rowHeight = rows[0].Height;
 
         // Before any drag the indicator is hidden; its thumb is the visible share of the rows.
+        Int32 thumb = Harness.Get<Int32>(list, "SCROLL_BAR_HEIGHT");
         Assert.False(indicator.Visible);
-        Assert.Equal(pnlMain.Height * indicator.Height / (12 * rowHeight), Harness.Get<Int32>(list, "SCROLL_BAR_HEIGHT"));
-        Assert.InRange(Harness.Get<Int32>(list, "SCROLL_BAR_HEIGHT"), 1, indicator.Height - 1);
+        Assert.Equal(pnlMain.Height * indicator.Height / (12 * rowHeight), thumb);
+        Assert.InRange(thumb, 1, indicator.Height - 1);
 
         Harness.Call(rows[1], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 30, 0));
         Harness.Call(rows[1], "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 10, 10, 0));
