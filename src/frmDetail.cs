@@ -1709,7 +1709,10 @@ namespace DTI3Viewer
         {
             // The end point of the previous event becomes the new start, so delta is the movement
             // since the last event rather than since the press. Only differences are used, so a
-            // fixed coordinate offset cancels out.
+            // fixed coordinate offset cancels out. Only a move while a button is held scrolls: a
+            // hover does not.
+            if (e.Button == MouseButtons.None) return;
+
             this.DRAG_YPOS_START = this.DRAG_YPOS_END;
 
             this.DRAG_YPOS_END = this.PointToScreen(new Point(e.X, e.Y)).Y;

@@ -128,6 +128,11 @@ namespace DTI3Viewer.Tests
         Harness.Call(row, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 10, 0, 0));
         Assert.Equal(viewport.Height, content.Bottom);
         Assert.InRange(content.Top + items.Top, 0, viewport.Height - items.Height);
+
+        // After the release the pointer passing over the screen with no button held scrolls nothing.
+        Harness.Call(row, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 10, 0, 0));
+        Harness.Call(row, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 10, 3000, 0));
+        Assert.Equal(viewport.Height, content.Bottom);
       });
     }
   }

@@ -114,6 +114,12 @@ namespace DTI3Viewer.Tests
         Assert.Equal(pnlMain.Height * indicator.Height / (12 * rowHeight), thumb);
         Assert.InRange(thumb, 1, indicator.Height - 1);
 
+        // The pointer passing over the rows with no button held scrolls nothing.
+        Harness.Call(rows[1], "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 10, 30, 0));
+        Harness.Call(rows[1], "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 10, 10, 0));
+        Assert.Equal(0, rows[0].Top);
+        Assert.False(indicator.Visible);
+
         Harness.Call(rows[1], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 30, 0));
         Harness.Call(rows[1], "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 10, 10, 0));
         Assert.Equal(-40, rows[0].Top);

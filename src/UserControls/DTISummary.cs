@@ -123,8 +123,8 @@ namespace DTI3Viewer.UserControls
 
     private void DTISummary_Click(Object sender, EventArgs e)
     {
-      // Set here and cleared by any move of more than 3 pixels, so a press that scrolled is not
-      // treated again as a drag on release.
+      // Set here and cleared by any move of more than 3 pixels, so only a press that scrolled is
+      // treated as a drag on release.
       this.CLICK_MODE = true;
 
       this.Focus();
@@ -145,7 +145,9 @@ namespace DTI3Viewer.UserControls
     {
       // Only the step since the last sample is used, so the list scrolls by increments, doubled
       // for speed. For example, moving from Y 500 to 505 scrolls by 10; a step of 3 pixels or less
-      // is ignored as jitter.
+      // is ignored as jitter. Only a move while the button is held scrolls: a hover does not.
+      if (!this.DRAG_MODE) return;
+
       this.DRAG_YPOS_START = this.DRAG_YPOS_END;
       this.DRAG_YPOS_END = this.PointToScreen(new Point(e.X, e.Y)).Y;
 
@@ -170,7 +172,7 @@ namespace DTI3Viewer.UserControls
 
       Int32 dragAmount = this.DRAG_YPOS_END - this.DRAG_YPOS_START;
 
-      // The release step only scrolls when no earlier move already reset the click state.
+      // The release step only scrolls when an earlier move already reset the click state.
       if ((Math.Abs(dragAmount) > 3) && !this.CLICK_MODE)
       {
         this.ParentForm.AdjustDTISummryDragPosition(dragAmount * 2);
