@@ -791,7 +791,8 @@ namespace DTI3Viewer
                     foreach (TaxInvoiceTradeLineItemType item in this.DTI3.TaxInvoiceTradeLineItem)
                     {
                         supplyAmount += item.InvoiceAmount;
-                        taxAmount += item.TotalTax.CalculatedAmount;
+                        if (item.TotalTax != null)
+                            taxAmount += item.TotalTax.CalculatedAmount;
                     }
 
                     TaxInvoiceTradeLineItemType item1 = this.DTI3.TaxInvoiceTradeLineItem[0];
@@ -829,8 +830,8 @@ namespace DTI3Viewer
                 // 33. 합계금액
                 DrawText(graphics, sms.GrandTotalAmount.ToString("n0"), 1, 563, 148, 599, DTI3Utility.TextAlign.Right, false);
 
-                // 34. 결제 수단별 금액
-                foreach (SpecifiedPaymentMeansType meansType in meanses)
+                // 34. 결제 수단별 금액. An invoice may carry none.
+                foreach (SpecifiedPaymentMeansType meansType in meanses ?? new SpecifiedPaymentMeansType[0])
                 {
                     // 34.1 현금
                     if (meansType.TypeCode.Equals("10"))
@@ -919,6 +920,9 @@ namespace DTI3Viewer
             size = g.MeasureString(text, isBold ? FONT_BOLD : FONT_REGULAR_SMALL);
             if (size.Width < (rx - sx - margin))
             {
+                // The x position is worked out again from the small font's width.
+                if (textAlign == DTI3Utility.TextAlign.Center) bx = ((rx - sx - (int)size.Width) / 2) + sx;
+                else if (textAlign == DTI3Utility.TextAlign.Right) bx = rx - margin - (int)size.Width;
                 by = ((ry - sy - (int)size.Height) / 2) + sy;
                 g.DrawString(text, isBold ? FONT_BOLD : FONT_REGULAR_SMALL, BRUSH_DEFAULT, bx, by);
                 return;
@@ -949,11 +953,15 @@ namespace DTI3Viewer
                 list.Add(tmp);
 
             // The block of wrapped lines is centred vertically using the height of a single line.
-            // If there are more lines than fit, the block spills above and below the cell.
+            // If there are more lines than fit, the block spills above and below the cell. Each
+            // line is aligned by its own width.
             int ry_new = (ry - sy - (int)size.Height * list.Count) / 2 + sy;
             for (int i = 0; i < list.Count; i++)
             {
                 by = ry_new + (int)size.Height * i;
+                int lineWidth = (int)g.MeasureString(list[i], isBold ? FONT_BOLD : FONT_REGULAR_SMALL).Width;
+                if (textAlign == DTI3Utility.TextAlign.Center) bx = ((rx - sx - lineWidth) / 2) + sx;
+                else if (textAlign == DTI3Utility.TextAlign.Right) bx = rx - margin - lineWidth;
                 g.DrawString(list[i], isBold ? FONT_BOLD : FONT_REGULAR_SMALL, BRUSH_DEFAULT, bx, by);
             }
         }

@@ -66,7 +66,8 @@ namespace DTI3Viewer.Tests
           catch (Exception ex) { failure = ex; Application.Exit(); }
         };
         Application.Idle += idle;
-        start();
+        try { start(); }
+        catch (Exception ex) { failure = ex; }
       });
       thread.SetApartmentState(ApartmentState.STA);
       thread.Start();

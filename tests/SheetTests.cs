@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DTI3Viewer.UserControls;
 using Xunit;
@@ -27,10 +29,12 @@ namespace DTI3Viewer.Tests
       return Harness.Ink(Harness.Get<Bitmap>(sheet, "SHEET_BITMAP"), cell[0], cell[1], cell[2], cell[3]);
     }
 
-    /// <summary>Opens the first row's sheet as the list's Enter key does.</summary>
-    private static void OnSheet(String example, Action<frmSheet> inspect)
+    /// <summary>Opens the first row's sheet as the list's Enter key does, after change rewrites the file.</summary>
+    private static void OnSheet(String example, Action<frmSheet> inspect, Func<String, String> change = null)
     {
       Harness.FillData(example);
+      String file = Path.Combine(Harness.DataDir, example);
+      if (change != null) File.WriteAllText(file, change(File.ReadAllText(file)));
 
       Harness.InDialog<frmSheet>(() =>
       {
@@ -52,6 +56,30 @@ namespace DTI3Viewer.Tests
         Assert.True(Ink(sheet, ItemRow(0)));
         Assert.All(new[] { 1, 2, 3 }, row => Assert.False(Ink(sheet, ItemRow(row))));
       });
+    }
+
+    [Fact]
+    public void AnItemWithoutTaxAndNoPaymentMeansStillDrawTheSummaryRow()
+    {
+      OnSheet("02-machine-parts.xml", sheet =>
+      {
+        Assert.True(Ink(sheet, new[] { 740, 403, 877, 430 }));
+        Assert.All(PAYMENTS, cell => Assert.False(Ink(sheet, cell)));
+      }, xml => Regex.Replace(xml, @"<TotalTax>\s*<CalculatedAmount>8400</CalculatedAmount>\s*</TotalTax>|<SpecifiedPaymentMeans>.*?</SpecifiedPaymentMeans>", "", RegexOptions.Singleline));
+    }
+
+    [Fact]
+    public void TextTooWideForTheRegularFontKeepsItsAlignmentInsideItsCell()
+    {
+      OnSheet("01-office-supplies.xml", sheet =>
+      {
+        // The wrapped, centred spec of the first item leaves the name cell's right part blank.
+        Assert.True(Ink(sheet, new[] { 308, 403, 388, 430 }));
+        Assert.False(Ink(sheet, new[] { 200, 403, 308, 430 }));
+        // The right-aligned quantity of the second item, in the small font, ends at the cell's margin.
+        Assert.True(Ink(sheet, new[] { 452, 430, 463, 457 }));
+      }, xml => xml.Replace("<InformationText>A4</InformationText>", "<InformationText>A4 80g 2500매 박스포장 (박스당 5권 묶음)</InformationText>")
+        .Replace("<ChargeableUnitQuantity>100</ChargeableUnitQuantity>", "<ChargeableUnitQuantity>123456789012.5</ChargeableUnitQuantity>"));
     }
 
     [Fact]
