@@ -1643,10 +1643,11 @@ namespace DTI3Viewer
             }
 
             // After a resize the content must not end above the viewport's bottom edge. This pulls
-            // Top back so the bottom of pnlScrollBase lines up with the bottom of pnlMain.
+            // Top back so the bottom of pnlScrollBase lines up with the bottom of pnlMain, but
+            // content shorter than pnlMain stays at the top.
             if (this.pnlScrollBase.Top < this.pnlMain.Height - this.pnlScrollBase.Height)
             {
-                this.pnlScrollBase.Top = this.pnlMain.Height - this.pnlScrollBase.Height;
+                this.pnlScrollBase.Top = Math.Min(0, this.pnlMain.Height - this.pnlScrollBase.Height);
             }
         }
 
@@ -1933,13 +1934,13 @@ namespace DTI3Viewer
             // All four payment rows are hidden first, so only the type codes present in the
             // invoice appear. Codes other than 10, 20, 30 and 40 are ignored. If a code repeats,
             // the later amount overwrites the earlier one.
+            this.tlblTITSettlement01.Visible = false;
+            this.tlblTITSettlement02.Visible = false;
+            this.tlblTITSettlement03.Visible = false;
+            this.tlblTITSettlement04.Visible = false;
+
             if (taxInvoiceTradeSettlementType.SpecifiedPaymentMeans != null && taxInvoiceTradeSettlementType.SpecifiedPaymentMeans.Length > 0)
             {
-                this.tlblTITSettlement01.Visible = false;
-                this.tlblTITSettlement02.Visible = false;
-                this.tlblTITSettlement03.Visible = false;
-                this.tlblTITSettlement04.Visible = false;
-
                 foreach (SpecifiedPaymentMeansType tmpSPM in taxInvoiceTradeSettlementType.SpecifiedPaymentMeans)
                 {
                     if (tmpSPM.TypeCode.Equals("10"))

@@ -279,9 +279,8 @@ namespace DTI3Viewer {
 		}
 
 		private void frmList_Closed(object sender, EventArgs e) {
-			// Only DTISummary controls directly on the form are handled here; the summary rows are
-			// held in pnlMain.Controls.
-			foreach (Control ctrl in base.Controls) {
+			// The summary rows are held in pnlMain.Controls.
+			foreach (Control ctrl in pnlMain.Controls) {
 				DTISummary dtis = ctrl as DTISummary;
 				if (dtis != null) {
 					dtis.ClearControlEnvironment();
@@ -372,6 +371,7 @@ namespace DTI3Viewer {
 			frmLoading.Owner = this;
 			frmLoading.ShowDialog();
 			frmLoading.Close();
+			frmLoading.Dispose();
         }
 
         private void pbMain_Paint(object sender, PaintEventArgs e) {
@@ -604,6 +604,7 @@ namespace DTI3Viewer {
 			}
 
 			this.LoadItems();
+			this.pnlMain_Resize(this.pnlMain, EventArgs.Empty);
 
 			Cursor.Current = Cursors.Default;
 		}

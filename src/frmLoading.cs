@@ -67,6 +67,8 @@ namespace DTI3Viewer
       {
         this.components.Dispose();
       }
+      // The logo bitmap that the constructors load is released with the form.
+      if (disposing && this.pbLogo.Image != null) this.pbLogo.Image.Dispose();
       base.Dispose(disposing);
     }
 

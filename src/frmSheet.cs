@@ -309,6 +309,7 @@ namespace DTI3Viewer
             e.Graphics.DrawImage(SHEET_BITMAP_WORK, rect,
                 SHEET_POS_CURRENT.X, SHEET_POS_CURRENT.Y, width, height,
                 GraphicsUnit.Pixel, attribute);
+            attribute.Dispose();
 
             // The drag start is moved to the last mouse position after each paint, so the next
             // paint applies only the new movement and not the whole drag again.

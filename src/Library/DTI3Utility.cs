@@ -45,6 +45,7 @@ namespace DTI3Viewer.Library
       detail.DTI3 = dti3;
 
       detail.ShowDialog();
+      detail.Dispose();
     }
 
     /// <summary>

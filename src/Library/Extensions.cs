@@ -14,8 +14,7 @@ namespace DTI3Viewer.Library
                 return source;
             }
 
-            // The length check uses the trimmed value, but the inserts below work on the value as
-            // passed.
+            // The length check and the inserts both work on the trimmed value.
             if (source.Trim().Length != 24)
             {
                 // 문서번호는 꼭 24자리여야 한다.
@@ -25,7 +24,7 @@ namespace DTI3Viewer.Library
             // Insert at the higher index first so the earlier position still points into the
             // unchanged text. A 24-character number becomes three groups of 8 separated by
             // hyphens, 26 characters in all.
-            return source.Insert(16, "-")
+            return source.Trim().Insert(16, "-")
                          .Insert(8, "-");
         }
 

@@ -185,13 +185,14 @@ namespace DTI3Viewer.UserControls
 
     private void pbSheetView_MouseDown(Object sender, MouseEventArgs e)
     {
-      // A new Bitmap is loaded on every press and release; the previous image is replaced without
-      // being disposed.
+      // A new Bitmap is loaded on every press and release; the previous image is disposed first.
+      this.pbSheetView.Image.Dispose();
       this.pbSheetView.Image = new Bitmap(Path.Combine(DTI3Utility.ImagesDirectory(), @"sheet_view_on.png"));
     }
     
     private void pbSheetView_MouseUp(Object sender, MouseEventArgs e)
     {
+      this.pbSheetView.Image.Dispose();
       this.pbSheetView.Image = new Bitmap(Path.Combine(DTI3Utility.ImagesDirectory(), @"sheet_view.png"));
 
       this.Focus();
@@ -284,6 +285,7 @@ namespace DTI3Viewer.UserControls
       viewForm.DTI3_TITLE = this.DTI3_TITLE;
 
       viewForm.ShowDialog();
+      viewForm.Dispose();
     }
 
     #region ▶ 컨트롤 환경
