@@ -18,7 +18,7 @@ namespace DTI3Viewer
         public TaxInvoiceV3 DTI3;
 
         private System.ComponentModel.IContainer components;        
-        private System.Windows.Forms.MainMenu mainMain;
+        private System.Windows.Forms.MainMenu mnuMain;
         private System.Windows.Forms.Panel pnlTitle;
         private System.Windows.Forms.PictureBox pbMain;
         private System.Windows.Forms.PictureBox pbRight;
@@ -148,7 +148,7 @@ namespace DTI3Viewer
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDetail));
-            this.mainMain = new System.Windows.Forms.MainMenu();
+            this.mnuMain = new System.Windows.Forms.MainMenu();
             this.mnuMenu = new System.Windows.Forms.MenuItem();
             this.mnuClose = new System.Windows.Forms.MenuItem();
             this.mnuBack = new System.Windows.Forms.MenuItem();
@@ -250,10 +250,10 @@ namespace DTI3Viewer
             this.pnlBlock1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // mainMain
+            // mnuMain
             // 
-            this.mainMain.MenuItems.Add(this.mnuMenu);
-            this.mainMain.MenuItems.Add(this.mnuBack);
+            this.mnuMain.MenuItems.Add(this.mnuMenu);
+            this.mnuMain.MenuItems.Add(this.mnuBack);
             // 
             // mnuMenu
             // 
@@ -1508,7 +1508,7 @@ namespace DTI3Viewer
             this.Controls.Add(this.pnlTitle);
             this.Icon = (System.Drawing.Icon)(resources.GetObject("$this.Icon"));
             this.Location = new System.Drawing.Point(0, 52);
-            this.Menu = this.mainMain;
+            this.Menu = this.mnuMain;
             this.Name = "frmDetail";
             this.Tag = "DETAIL";
             this.Text = "전자세금계산서 뷰어";
@@ -1623,12 +1623,12 @@ namespace DTI3Viewer
 
             // The indicator is an 8-pixel strip inset 8 from the top and bottom. With a 480-wide,
             // 478-high pnlMain it sits at Left 466 and is 462 high.
-            int temp = 8;
+            int offset = 8;
 
-            pnlScroll.Top = temp;
-            pnlScroll.Left = pnlMain.Width - temp * 2 + 2;
-            pnlScroll.Height = this.pnlMain.Height - temp * 2;
-            pnlScroll.Width = temp;
+            pnlScroll.Top = offset;
+            pnlScroll.Left = pnlMain.Width - offset * 2 + 2;
+            pnlScroll.Height = this.pnlMain.Height - offset * 2;
+            pnlScroll.Width = offset;
 
             this.SCROLL_MAIN_HEIGHT = this.pnlMain.Height;
 
@@ -1667,10 +1667,10 @@ namespace DTI3Viewer
             {
                 using (Graphics tempg = Graphics.FromImage(temp))
                 {
-                    using (Brush thinRect = new SolidBrush(Color.FromArgb(78, 135, 211)))
+                    using (Brush brushScrollBar = new SolidBrush(Color.FromArgb(78, 135, 211)))
                     {
                         tempg.Clear(Color.FromArgb(150, 200, 255));
-                        tempg.FillRectangle(thinRect, 0, barPosY, pnlScroll.Width, this.SCROLL_BAR_HEIGHT);
+                        tempg.FillRectangle(brushScrollBar, 0, barPosY, pnlScroll.Width, this.SCROLL_BAR_HEIGHT);
                     }
                 }
 

@@ -14,7 +14,7 @@ namespace DTI3Viewer {
 		private IContainer components;
 
         private MainMenu mnuMain;
-        private MenuItem menuItem1;
+        private MenuItem mnuMenu;
         private MenuItem mnuExit;
         private Panel pnlTitle;
         private Panel pnlMain;
@@ -56,7 +56,7 @@ namespace DTI3Viewer {
 		private void InitializeComponent() {
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmList));
 			this.mnuMain = new MainMenu();
-			this.menuItem1 = new MenuItem();
+			this.mnuMenu = new MenuItem();
 			this.mnuViewSheet = new MenuItem();
 			this.mnuViewDetail = new MenuItem();
 			this.menuItem4 = new MenuItem();
@@ -81,18 +81,18 @@ namespace DTI3Viewer {
 			// 
 			// mnuMain
 			// 
-			this.mnuMain.MenuItems.Add(this.menuItem1);
+			this.mnuMain.MenuItems.Add(this.mnuMenu);
 			this.mnuMain.MenuItems.Add(this.mnuInfo);
 			// 
-			// menuItem1
+			// mnuMenu
 			// 
-			this.menuItem1.MenuItems.Add(this.mnuViewSheet);
-			this.menuItem1.MenuItems.Add(this.mnuViewDetail);
-			this.menuItem1.MenuItems.Add(this.menuItem4);
-			this.menuItem1.MenuItems.Add(this.mnuRefresh);
-			this.menuItem1.MenuItems.Add(this.menuItem2);
-			this.menuItem1.MenuItems.Add(this.mnuExit);
-			this.menuItem1.Text = "메뉴";
+			this.mnuMenu.MenuItems.Add(this.mnuViewSheet);
+			this.mnuMenu.MenuItems.Add(this.mnuViewDetail);
+			this.mnuMenu.MenuItems.Add(this.menuItem4);
+			this.mnuMenu.MenuItems.Add(this.mnuRefresh);
+			this.mnuMenu.MenuItems.Add(this.menuItem2);
+			this.mnuMenu.MenuItems.Add(this.mnuExit);
+			this.mnuMenu.Text = "메뉴";
 			// 
 			// mnuViewSheet
 			// 

@@ -669,13 +669,13 @@ namespace DTI3Viewer
             using (Graphics graphics = Graphics.FromImage(SHEET_BITMAP))
             {
                 TaxInvoiceDocumentType doc = DTI3.TaxInvoiceDocument;
-                TaxInvoiceTradeSettlementType setType = DTI3.TaxInvoiceTradeSettlement;
+                TaxInvoiceTradeSettlementType settlement = DTI3.TaxInvoiceTradeSettlement;
 
-                InvoicerPartyType supplier = setType.InvoicerParty;
-                InvoiceePartyType buyer = setType.InvoiceeParty;
+                InvoicerPartyType supplier = settlement.InvoicerParty;
+                InvoiceePartyType buyer = settlement.InvoiceeParty;
 
-                SpecifiedMonetarySummationType sms = setType.SpecifiedMonetarySummation;
-                SpecifiedPaymentMeansType[] meanses = setType.SpecifiedPaymentMeans;
+                SpecifiedMonetarySummationType sms = settlement.SpecifiedMonetarySummation;
+                SpecifiedPaymentMeansType[] meanses = settlement.SpecifiedPaymentMeans;
 
                 // 1. 공급자 등록번호
                 DrawText(graphics, supplier.ID.ToString().ToFormattedID(), 102, 3, 260, 63, DTI3Utility.TextAlign.Left, true);
@@ -796,16 +796,16 @@ namespace DTI3Viewer
                             taxAmount += item.TotalTax.CalculatedAmount;
                     }
 
-                    TaxInvoiceTradeLineItemType item1 = this.DTI3.TaxInvoiceTradeLineItem[0];
-                    date = (item1.PurchaseExpiryDateTime == null) ? doc.IssueDateTime : item1.PurchaseExpiryDateTime;
-                    name = (item1.NameText == null) ? string.Format("[품목 미지정] 외 {0:n0}건", this.DTI3.TaxInvoiceTradeLineItem.Length - 1)
-                        : string.Format("{0} 외 {1:n0}건", item1.NameText, this.DTI3.TaxInvoiceTradeLineItem.Length - 1);
+                    TaxInvoiceTradeLineItemType firstItem = this.DTI3.TaxInvoiceTradeLineItem[0];
+                    date = (firstItem.PurchaseExpiryDateTime == null) ? doc.IssueDateTime : firstItem.PurchaseExpiryDateTime;
+                    name = (firstItem.NameText == null) ? string.Format("[품목 미지정] 외 {0:n0}건", this.DTI3.TaxInvoiceTradeLineItem.Length - 1)
+                        : string.Format("{0} 외 {1:n0}건", firstItem.NameText, this.DTI3.TaxInvoiceTradeLineItem.Length - 1);
                     standard = string.Empty;
                     qty = "1";
                     cost = supplyAmount.ToString("#,###.###");
                     amount = supplyAmount.ToString("n0");
                     tax = taxAmount.ToString("n0");
-                    remark = (item1.DescriptionText == null) ? string.Empty : item1.DescriptionText;
+                    remark = (firstItem.DescriptionText == null) ? string.Empty : firstItem.DescriptionText;
                     // The month and day are taken from characters 4-5 and 6-7 of the date string.
                     // The string must therefore be at least 8 characters long in yyyyMMdd order,
                     // for example 20240315 gives 03 and 15.
