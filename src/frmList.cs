@@ -472,7 +472,7 @@ namespace DTI3Viewer {
                     if (startX < 10) startX = 10;
 
                     using (SolidBrush brush = new SolidBrush(Color.FromArgb(38, 95, 171))) {
-                        g.DrawString("전자세금계산서 파일이 존재하지 않습니다."
+                        g.DrawString(msg
                             , f
                             , brush
                             , startX
@@ -555,8 +555,7 @@ namespace DTI3Viewer {
 				DTISummary dtis = new DTISummary();
 				// Only files that load are added, and each one's row index comes from the count of
 				// valid files so far, so a failed file leaves no gap in the positions.
-				bool isValid = dtis.LoadBasicInfo(fileName, tempPosition + 1);
-				if (isValid) {
+				if (dtis.LoadBasicInfo(fileName, tempPosition + 1)) {
 					pnlMain.Controls.Add(dtis);
 
 					tempPosition++;

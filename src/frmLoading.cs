@@ -81,7 +81,7 @@ namespace DTI3Viewer
       // 
       // pbLogo
       // 
-      this.pbLogo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(78)))), ((int)(((byte)(135)))), ((int)(((byte)(211)))));
+      this.pbLogo.BackColor = System.Drawing.Color.FromArgb(78, 135, 211);
       this.pbLogo.Dock = System.Windows.Forms.DockStyle.Fill;
       this.pbLogo.Location = new System.Drawing.Point(0, 0);
       this.pbLogo.Name = "pbLogo";
@@ -91,7 +91,7 @@ namespace DTI3Viewer
       // 
       // lblVersion
       // 
-      this.lblVersion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(78)))), ((int)(((byte)(135)))), ((int)(((byte)(211)))));
+      this.lblVersion.BackColor = System.Drawing.Color.FromArgb(78, 135, 211);
       this.lblVersion.Dock = System.Windows.Forms.DockStyle.Bottom;
       this.lblVersion.Font = new System.Drawing.Font("Tahoma", 8F);
       this.lblVersion.ForeColor = System.Drawing.Color.White;

@@ -157,8 +157,7 @@ namespace DTI3Viewer
             MenuItem item = sender as MenuItem;
             if (item != null)
             {
-                string tmp = item.Text.Replace("%", "");
-                DISPLAY_RATIO = Convert.ToInt32(tmp);
+                DISPLAY_RATIO = Convert.ToInt32(item.Text.Replace("%", ""));
                 ChangeZoomButtonEnable();
 
                 SHEET_POS_CURRENT.X = 0;
@@ -302,12 +301,10 @@ namespace DTI3Viewer
                     if (SHEET_POS_CURRENT.Y + pnlSheet.Height >= SHEET_BITMAP_WORK.Height)
                         SHEET_POS_CURRENT.Y = SHEET_BITMAP_WORK.Height - pnlSheet.Height;
             }
-            int height = rect.Height;
-            int width = rect.Width;
             ImageAttributes attribute = new ImageAttributes();
 
             e.Graphics.DrawImage(SHEET_BITMAP_WORK, rect,
-                SHEET_POS_CURRENT.X, SHEET_POS_CURRENT.Y, width, height,
+                SHEET_POS_CURRENT.X, SHEET_POS_CURRENT.Y, rect.Width, rect.Height,
                 GraphicsUnit.Pixel, attribute);
             attribute.Dispose();
 
@@ -518,8 +515,7 @@ namespace DTI3Viewer
             XmlSerializer ser = new XmlSerializer(typeof(DTI3Viewer.Library.TaxInvoiceV3));
             using (StreamReader reader = new StreamReader(DTI3_XML_PATH, Encoding.UTF8))
             {
-                object obj = ser.Deserialize(reader);
-                DTI3 = obj as DTI3Viewer.Library.TaxInvoiceV3;
+                DTI3 = ser.Deserialize(reader) as DTI3Viewer.Library.TaxInvoiceV3;
                 if (DTI3 == null)
                 {
                     this.Close();
@@ -553,12 +549,9 @@ namespace DTI3Viewer
                         new Rectangle(0, 0, SHEET_BITMAP.Width, SHEET_BITMAP.Height),
                         GraphicsUnit.Pixel);
                 }
-                catch (ObjectDisposedException exObj)
+                catch (ObjectDisposedException)
                 {
-                    string message = exObj.Message;
                 }
-                catch (Exception ex)
-                { throw ex; }
             }
             pnlSheet.NeedPaintBackground = true;
         }
@@ -651,8 +644,7 @@ namespace DTI3Viewer
         {
             foreach (MenuItem item in mnuZoom.MenuItems)
             {
-                string tmp = item.Text.Replace("%", "");
-                item.Checked = (DISPLAY_RATIO == Convert.ToInt32(tmp));
+                item.Checked = (DISPLAY_RATIO == Convert.ToInt32(item.Text.Replace("%", "")));
             }
         }
         /// <summary>
@@ -929,9 +921,9 @@ namespace DTI3Viewer
                 return;
             }
 
-            List<string> list = new List<string>();
+            List<string> lines = new List<string>();
 
-            string tmp = string.Empty;
+            string line = string.Empty;
             int sIndex = 0;
             // A line is closed when adding the next character would make it too wide. The new line
             // then starts with that character.
@@ -941,29 +933,29 @@ namespace DTI3Viewer
 
                 if (size.Width > (rx - sx - margin))
                 {
-                    list.Add(tmp);
+                    lines.Add(line);
                     sIndex = i;
-                    tmp = text.Substring(sIndex, 1);
+                    line = text.Substring(sIndex, 1);
                 }
                 else
                 {
-                    tmp = text.Substring(sIndex, (i - sIndex) + 1);
+                    line = text.Substring(sIndex, (i - sIndex) + 1);
                 }
             }
-            if (!string.IsNullOrEmpty(tmp))
-                list.Add(tmp);
+            if (!string.IsNullOrEmpty(line))
+                lines.Add(line);
 
             // The block of wrapped lines is centred vertically using the height of a single line.
             // If there are more lines than fit, the block spills above and below the cell. Each
             // line is aligned by its own width.
-            int ry_new = (ry - sy - (int)size.Height * list.Count) / 2 + sy;
-            for (int i = 0; i < list.Count; i++)
+            int blockTop = (ry - sy - (int)size.Height * lines.Count) / 2 + sy;
+            for (int i = 0; i < lines.Count; i++)
             {
-                by = ry_new + (int)size.Height * i;
-                int lineWidth = (int)g.MeasureString(list[i], isBold ? FONT_BOLD : FONT_REGULAR_SMALL).Width;
+                by = blockTop + (int)size.Height * i;
+                int lineWidth = (int)g.MeasureString(lines[i], isBold ? FONT_BOLD : FONT_REGULAR_SMALL).Width;
                 if (textAlign == DTI3Utility.TextAlign.Center) bx = ((rx - sx - lineWidth) / 2) + sx;
                 else if (textAlign == DTI3Utility.TextAlign.Right) bx = rx - margin - lineWidth;
-                g.DrawString(list[i], isBold ? FONT_BOLD : FONT_REGULAR_SMALL, BRUSH_DEFAULT, bx, by);
+                g.DrawString(lines[i], isBold ? FONT_BOLD : FONT_REGULAR_SMALL, BRUSH_DEFAULT, bx, by);
             }
         }
 

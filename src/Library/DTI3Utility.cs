@@ -63,8 +63,7 @@ namespace DTI3Viewer.Library
 
       using (StreamReader sr = new StreamReader(dti3XmlPath, Encoding.UTF8))
       {
-        Object obj = deserializer.Deserialize(sr);
-        dti3 = obj as TaxInvoiceV3;
+        dti3 = deserializer.Deserialize(sr) as TaxInvoiceV3;
 
         if (dti3 == null) return;
       }

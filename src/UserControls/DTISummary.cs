@@ -14,7 +14,7 @@ namespace DTI3Viewer.UserControls
   /// </summary>
   public class DTISummary : UserControl
   {
-    public new Boolean NeedPaintBackground { get { return this.needPaintBackground; } set { this.needPaintBackground = value; } } private Boolean needPaintBackground = false;
+    public Boolean NeedPaintBackground { get { return this.needPaintBackground; } set { this.needPaintBackground = value; } } private Boolean needPaintBackground = false;
 
     /// <summary>
     /// Int32.MinValue marks a tile whose file has not been loaded; focus and click handlers skip

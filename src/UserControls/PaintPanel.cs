@@ -9,7 +9,7 @@ namespace DTI3Viewer.UserControls
   /// </summary>
   public class PaintPanel : Panel
   {
-    public new Boolean NeedPaintBackground { get { return this.needPaintBackground; } set { this.needPaintBackground = value; } } private Boolean needPaintBackground = false;
+    public Boolean NeedPaintBackground { get { return this.needPaintBackground; } set { this.needPaintBackground = value; } } private Boolean needPaintBackground = false;
 
     protected override void OnPaintBackground(PaintEventArgs e)
     {
