@@ -367,11 +367,11 @@ namespace DTI3Viewer {
 		}
 
         private void mnuInfo_Click(object sender, EventArgs e) {
-			frmLoading frmLoading = new frmLoading("INFO");
-			frmLoading.Owner = this;
-			frmLoading.ShowDialog();
-			frmLoading.Close();
-			frmLoading.Dispose();
+			frmLoading info = new frmLoading("INFO");
+			info.Owner = this;
+			info.ShowDialog();
+			info.Close();
+			info.Dispose();
         }
 
         private void pbMain_Paint(object sender, PaintEventArgs e) {
@@ -536,22 +536,22 @@ namespace DTI3Viewer {
 
             // DIR_DTI3XML_PATH is set in the constructor, so targetPath is used only when that
             // path is empty.
-            string[] arrFiles = Directory.GetFiles(string.IsNullOrEmpty(DIR_DTI3XML_PATH) ? targetPath : DIR_DTI3XML_PATH, "*.dti");
-            string[] arrFiles2 = Directory.GetFiles(string.IsNullOrEmpty(DIR_DTI3XML_PATH) ? targetPath : DIR_DTI3XML_PATH, "*.xml");
+            string[] dtiFiles = Directory.GetFiles(string.IsNullOrEmpty(DIR_DTI3XML_PATH) ? targetPath : DIR_DTI3XML_PATH, "*.dti");
+            string[] xmlFiles = Directory.GetFiles(string.IsNullOrEmpty(DIR_DTI3XML_PATH) ? targetPath : DIR_DTI3XML_PATH, "*.xml");
 
-			ArrayList tempList = new ArrayList(arrFiles.Length + arrFiles2.Length);
-			foreach (string fileName in arrFiles) {
-				tempList.Add(fileName);
+			ArrayList allFiles = new ArrayList(dtiFiles.Length + xmlFiles.Length);
+			foreach (string fileName in dtiFiles) {
+				allFiles.Add(fileName);
 			}
-			foreach (string fileName in arrFiles2) {
-				tempList.Add(fileName);
+			foreach (string fileName in xmlFiles) {
+				allFiles.Add(fileName);
 			}
 			// .dti and .xml files are merged and sorted by full path, so both kinds share one
 			// ordering.
-			tempList.Sort();
+			allFiles.Sort();
 
 			int tempPosition = -1;
-			foreach (string fileName in tempList) {
+			foreach (string fileName in allFiles) {
 				DTISummary dtis = new DTISummary();
 				// Only files that load are added, and each one's row index comes from the count of
 				// valid files so far, so a failed file leaves no gap in the positions.
